@@ -3,7 +3,6 @@ using Ninject;
 using Tai.Services.Categories;
 using Tai.Services.Licenses;
 using Tai.Services.Messages;
-using Tai.Services.Userpage;
 
 namespace ELLATRA.ServerSocket
 {

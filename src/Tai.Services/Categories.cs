@@ -1,0 +1,10 @@
+namespace Tai.Services.Categories
+{
+    public interface ICategoryService
+    {
+    }
+
+    public class CategoryService : ICategoryService
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace Tai.Services.Configs
+{
+    public interface IConfigService
+    {
+    }
+
+    public class ConfigService : IConfigService
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace Tai.Services.Email
+{
+    public interface ISendMailService
+    {
+    }
+
+    public class SendMailService : ISendMailService
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace Tai.Services.Expensies
+{
+    public interface IExpenseService
+    {
+    }
+
+    public class ExpenseService : IExpenseService
+    {
+    }
+}

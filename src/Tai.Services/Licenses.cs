@@ -1,0 +1,10 @@
+namespace Tai.Services.Licenses
+{
+    public interface ILicenseService
+    {
+    }
+
+    public class LicenseService : ILicenseService
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace Tai.Services.Messages
+{
+    public interface IMessageService
+    {
+    }
+
+    public class MessageService : IMessageService
+    {
+    }
+}

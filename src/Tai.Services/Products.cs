@@ -1,0 +1,10 @@
+namespace Tai.Services.Products
+{
+    public interface IProductService
+    {
+    }
+
+    public class ProductService : IProductService
+    {
+    }
+}
