@@ -529,9 +529,6 @@ namespace ELLATRA.ServerSocket
             }
         }
 
-        /// <summary>
-        /// Resolved and cached like the rest; the interface name is used as it stands.
-        /// </summary>
         public static Tai.Services.Orders.IPAXBathRequestService PAXBathRequestService
         {
             get
