@@ -29,8 +29,8 @@ namespace ELLATRA.ServerSocket.Tests
             PublicVariables.NinjectKernel = new StandardKernel();
             Assert.Same(orderService, ServiceLocator.OrderService);
 
-            // The job: every property gives its own interface's class and the same instance on every
-            // read, while the kernel itself gives a new one on each Get.
+            // Every property gives its own interface's class and the same instance on every read,
+            // while the kernel itself gives a new one on each Get.
             PublicVariables.NinjectKernel = kernel;
             Assert.Equal(38, Properties.Length);
             foreach (var property in Properties)
